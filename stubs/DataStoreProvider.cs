@@ -75,10 +75,11 @@ namespace GeneXus.Data.NTier
       public void readNext( int cursor )
       {
          SqliteDataReader reader = readers[cursor];
+         string cursorName = cursors[cursor].Name;
          status[cursor] = (short)(reader.Read() ? 0 : 101);
          for ( int i = 0 ; status[cursor] == 0 && i < reader.FieldCount ; i++ )
          {
-            string cursorName = cursors[cursor].Name, column = reader.GetName(i);
+            string column = reader.GetName(i);
             if ( buffers.TryGetValue(cursorName + "_A" + column, out FieldInfo value) )
             {
                Type type = value.FieldType.GetElementType();
