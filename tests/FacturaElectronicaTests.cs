@@ -66,7 +66,7 @@ public class FacturaElectronicaTests : IDisposable
       Assert.Equal(((short)1, Alta, 1L), (factura.A1EmpresaId, factura.A2FEFechaAlta, factura.A3FECabId));
       Assert.Equal(("A", 12200m, Alta, true), (factura.A5FEIDDocSerie, factura.A48FETOTMntTotal, factura.A7FEIDDocFchEmis,
          factura.A310FEFacturaEsExterna));
-      Assert.Equal("FEQRImageName", factura.A314FEQRImage_Filetype);
+      Assert.Equal(("FEQRImageType", "FEQRImageName"), (factura.A314FEQRImage_Filetype, factura.A314FEQRImage_Filename));
       Assert.DoesNotContain(true, NullFlags(factura));
       load(factura, 9);
       Assert.Equal("INS", factura.GetMode());
